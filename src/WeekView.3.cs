@@ -22,7 +22,7 @@ namespace Com.Taltetix.Weekview
 		/// Colour is passed as a raw Java int, so an ARGB value whose alpha byte is set shows up
 		/// here as a negative number; no conversion to a managed colour type is done.
 		/// </summary>
-		public virtual int HeaderColumnBackgroundColor
+		public virtual unsafe int HeaderColumnBackgroundColor
 		{
 			// The three strings must match the Java name, the JNI signature and the name of the
 			// static handler factory; if any of them drifts, overriding this property from C#
@@ -81,7 +81,7 @@ namespace Com.Taltetix.Weekview
 			Java.Lang.Object.GetObject<Com.Taltetix.Weekview.WeekView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HeaderColumnPadding = p0;
 		}
 
-		public virtual int HeaderColumnPadding {
+		public virtual unsafe int HeaderColumnPadding {
 			[global::Android.Runtime.RegisterAttribute ("getHeaderColumnPadding", "()I", "GetGetHeaderColumnPaddingHandler")]
 			get {
 				// Padding is a plain int with no range check on this side; whatever the Java
@@ -123,7 +123,7 @@ namespace Com.Taltetix.Weekview
 			Java.Lang.Object.GetObject<Com.Taltetix.Weekview.WeekView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HeaderColumnTextColor = p0;
 		}
 
-		public virtual int HeaderColumnTextColor {
+		public virtual unsafe int HeaderColumnTextColor {
 			[global::Android.Runtime.RegisterAttribute ("getHeaderColumnTextColor", "()I", "GetGetHeaderColumnTextColorHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("getHeaderColumnTextColor.()I", this, null);
@@ -163,7 +163,7 @@ namespace Com.Taltetix.Weekview
 			Java.Lang.Object.GetObject<Com.Taltetix.Weekview.WeekView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HeaderRowBackgroundColor = p0;
 		}
 
-		public virtual int HeaderRowBackgroundColor {
+		public virtual unsafe int HeaderRowBackgroundColor {
 			[global::Android.Runtime.RegisterAttribute ("getHeaderRowBackgroundColor", "()I", "GetGetHeaderRowBackgroundColorHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("getHeaderRowBackgroundColor.()I", this, null);
@@ -203,7 +203,7 @@ namespace Com.Taltetix.Weekview
 			Java.Lang.Object.GetObject<Com.Taltetix.Weekview.WeekView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HeaderRowPadding = p0;
 		}
 
-		public virtual int HeaderRowPadding {
+		public virtual unsafe int HeaderRowPadding {
 			[global::Android.Runtime.RegisterAttribute ("getHeaderRowPadding", "()I", "GetGetHeaderRowPaddingHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("getHeaderRowPadding.()I", this, null);
@@ -248,7 +248,7 @@ namespace Com.Taltetix.Weekview
 			Java.Lang.Object.GetObject<Com.Taltetix.Weekview.WeekView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HorizontalFlingEnabled = p0;
 		}
 
-		public virtual bool HorizontalFlingEnabled {
+		public virtual unsafe bool HorizontalFlingEnabled {
 			[global::Android.Runtime.RegisterAttribute ("isHorizontalFlingEnabled", "()Z", "GetIsHorizontalFlingEnabledHandler")]
 			get {
 				// The "()Z" suffix selects the boolean-returning JNI call; using the Int32 variant
@@ -294,7 +294,7 @@ namespace Com.Taltetix.Weekview
 		/// Hour height is bounded on the Java side by MinHourHeight and MaxHourHeight as named;
 		/// this wrapper forwards the value without clamping it.
 		/// </summary>
-		public virtual int HourHeight {
+		public virtual unsafe int HourHeight {
 			[global::Android.Runtime.RegisterAttribute ("getHourHeight", "()I", "GetGetHourHeightHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("getHourHeight.()I", this, null);
@@ -334,7 +334,7 @@ namespace Com.Taltetix.Weekview
 			Java.Lang.Object.GetObject<Com.Taltetix.Weekview.WeekView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HourSeparatorColor = p0;
 		}
 
-		public virtual int HourSeparatorColor {
+		public virtual unsafe int HourSeparatorColor {
 			[global::Android.Runtime.RegisterAttribute ("getHourSeparatorColor", "()I", "GetGetHourSeparatorColorHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("getHourSeparatorColor.()I", this, null);
@@ -374,7 +374,7 @@ namespace Com.Taltetix.Weekview
 			Java.Lang.Object.GetObject<Com.Taltetix.Weekview.WeekView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HourSeparatorHeight = p0;
 		}
 
-		public virtual int HourSeparatorHeight {
+		public virtual unsafe int HourSeparatorHeight {
 			[global::Android.Runtime.RegisterAttribute ("getHourSeparatorHeight", "()I", "GetGetHourSeparatorHeightHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("getHourSeparatorHeight.()I", this, null);
@@ -409,7 +409,7 @@ namespace Com.Taltetix.Weekview
 		/// <summary>
 		/// Read-only from C#; the value can only change through Java code.
 		/// </summary>
-		public virtual bool IsDropListenerEnabled {
+		public virtual unsafe bool IsDropListenerEnabled {
 			[global::Android.Runtime.RegisterAttribute ("isDropListenerEnabled", "()Z", "GetIsDropListenerEnabledHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isDropListenerEnabled.()Z", this, null);
@@ -530,7 +530,7 @@ namespace Com.Taltetix.Weekview
 		/// Pairs with MinHourHeight; setting a maximum below the current minimum is not rejected
 		/// here, any check lives in Java.
 		/// </summary>
-		public virtual int MaxHourHeight {
+		public virtual unsafe int MaxHourHeight {
 			[global::Android.Runtime.RegisterAttribute ("getMaxHourHeight", "()I", "GetGetMaxHourHeightHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("getMaxHourHeight.()I", this, null);
@@ -623,7 +623,7 @@ namespace Com.Taltetix.Weekview
 		/// <summary>
 		/// Lower bound for HourHeight, forwarded to Java unchanged.
 		/// </summary>
-		public virtual int MinHourHeight {
+		public virtual unsafe int MinHourHeight {
 			[global::Android.Runtime.RegisterAttribute ("getMinHourHeight", "()I", "GetGetMinHourHeightHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("getMinHourHeight.()I", this, null);

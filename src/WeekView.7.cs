@@ -3,21 +3,11 @@ using Java.Interop;
 using Android.Runtime;
 using Android.Content;
 using Android.Util;
-using Android.Text;
-using Android.OS;
 using Android.Graphics;
-using Android.Icu.Util;
 using Android.Graphics.Drawables;
-using Android.Content.Res;
 using Java.Util;
 using Java.Lang;
 using Android.Views;
-using Android.Widget;
-using Exception = Java.Lang.Exception;
-using Android.Text.Style;
-using Android.Graphics.Drawables.Shapes;
-using Java.Lang.Reflect;
-using Android.Webkit;
 
 namespace Com.Taltetix.Weekview
 {
@@ -640,6 +630,7 @@ namespace Com.Taltetix.Weekview
 				if (__v == null) { 
 					__v = new MonthLoader.IMonthChangeListenerImplementor ();
 					ImplMonthChange = __v;
+					MonthChangeListener = __v;
 				}
 				__v.Handler = value;
 			}

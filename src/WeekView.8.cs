@@ -7,7 +7,6 @@ using System;
 
 namespace Com.Taltetix.Weekview
 {
-	[Register("com/taltetix/weekview/WeekView", DoNotGenerateAcw = true)]
 	public partial class WeekView : View
 	{
 		//

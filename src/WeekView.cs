@@ -4,7 +4,6 @@ using Com.Taltetix.Weekview;
 using Java.Lang;
 namespace Com.Taltetix.Weekview
 {
-    [Android.Runtime.Register("com/taltetix/weekview/WeekView", DoNotGenerateAcw = true)]
     public partial class WeekView : Android.Views.View
     {
         /// <summary>

@@ -5,7 +5,6 @@ using Android.Runtime;
 using Com.Taltetix.Weekview;
 using Java.Lang;
 using Android.Graphics;
-using Android.Widget;
 using Java.Util;
 
 namespace Com.Taltetix.Weekview
