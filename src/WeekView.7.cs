@@ -616,9 +616,10 @@ namespace Com.Taltetix.Weekview
 		}
 
 		/// <summary>
-		/// The getter returns null when no implementor exists. The setter creates an implementor
-		/// only when none is reachable and otherwise swaps the handler in place. Assigning null
-		/// keeps the implementor but leaves its Handler null.
+		/// The getter returns null when no implementor exists. The setter creates an implementor,
+		/// and hands it to the view as its MonthChangeListener, only when none is reachable, and
+		/// otherwise swaps the handler in place. Assigning null keeps the implementor but leaves
+		/// its Handler null.
 		/// </summary>
 		public MonthLoader.MonthChangeHandler MonthChange {
 			get {

@@ -76,20 +76,6 @@ namespace Android.Runtime
 		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
-
-		internal object ToJava (string type)
-		{
-			switch (type [0]) {
-			case 'Z': return z != 0;
-			case 'I': return i;
-			case 'J': return j;
-			case 'F': return f;
-			case 'D': return d;
-			case 'L':
-			case '[': return JavaVM.Get (l);
-			default: throw new NotSupportedException (type);
-			}
-		}
 	}
 
 	public static class JNIEnv
@@ -101,11 +87,12 @@ namespace Android.Runtime
 			return JavaVM.Allocate (JavaVM.FindClass (jniClassName)).Handle;
 		}
 
-		public static void FinishCreateInstance (IntPtr instance, string signature, params JValue [] parms)
+		/// <summary>JValue has JniArgumentValue's layout, so arguments are read the same way.</summary>
+		public static unsafe void FinishCreateInstance (IntPtr instance, string signature, params JValue [] parms)
 		{
 			var o = JavaVM.Get (instance);
-			var types = Signature.Parameters (signature);
-			JavaVM.Construct (o, o.Class, signature, types.Select ((t, n) => parms [n].ToJava (t)).ToArray ());
+			fixed (JValue* p = parms)
+				JavaVM.Construct (o, o.Class, signature, JniArgumentValue.Decode (signature, (JniArgumentValue*) p));
 		}
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
@@ -159,11 +146,7 @@ namespace Android.Runtime
 			(string name, string signature) m;
 			lock (methodIds)
 				m = methodIds [(int) jmethod - 1];
-			var types = Signature.Parameters (m.signature);
-			var args = new object [types.Count];
-			for (int n = 0; n < args.Length; n++)
-				args [n] = parms [n].ToJava (types [n]);
-			return JavaVM.Call (JavaVM.Get (jobject), m.name, m.signature, args);
+			return JavaVM.Call (JavaVM.Get (jobject), m.name, m.signature, JniArgumentValue.Decode (m.signature, (JniArgumentValue*) parms));
 		}
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
