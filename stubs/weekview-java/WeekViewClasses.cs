@@ -181,6 +181,10 @@ namespace WeekViewJava
 
 		static DateTime At (Java.Util.Calendar time) => Time (JavaVM.Get (time.Handle));
 
+		static DateTime Start (JavaObject e) => Time ((JavaObject) WeekViewClasses.Field (e, "startTime"));
+
+		static DateTime End (JavaObject e) => Time ((JavaObject) WeekViewClasses.Field (e, "endTime"));
+
 		JavaObject Listener (string name) => (JavaObject) JavaVM.Call (view, "get" + name, "()Lcom/taltetix/weekview/WeekView$" + name + ";");
 
 		/// <summary>The events of a month (1-12), asked of the loader once and kept until notifyDatasetChanged.</summary>
@@ -201,19 +205,18 @@ namespace WeekViewJava
 		{
 			var days = VisibleDays ();
 			return days.Select (d => (d.Year, d.Month)).Distinct ().SelectMany (m => EventsOf (m.Year, m.Month))
-				.Where (e => days.Contains (Time (WeekViewClasses.Field (e, "startTime") as JavaObject).Date))
-				.OrderBy (e => Time (WeekViewClasses.Field (e, "startTime") as JavaObject)).ToList ();
+				.Where (e => days.Contains (Start (e).Date))
+				.OrderBy (e => Start (e)).ToList ();
 		}
 
 		JavaObject EventAt (DateTime t)
 			=> EventsOf (t.Year, t.Month).FirstOrDefault (e =>
-				Time ((JavaObject) WeekViewClasses.Field (e, "startTime")) <= t && t < Time ((JavaObject) WeekViewClasses.Field (e, "endTime")));
+				Start (e) <= t && t < End (e));
 
 		/// <summary>An event's rect: its day's column from the first visible day, and its start and end in hours times the hour height.</summary>
 		JavaObject RectOf (JavaObject e)
 		{
-			var start = Time ((JavaObject) WeekViewClasses.Field (e, "startTime"));
-			var end = Time ((JavaObject) WeekViewClasses.Field (e, "endTime"));
+			DateTime start = Start (e), end = End (e);
 			float column = (start.Date - view.firstVisibleDay).Days;
 			int height = Int (view, "getHourHeight");
 			return JavaVM.NewObject (JavaVM.FindClass ("android/graphics/RectF"), "(FFFF)V",
@@ -291,11 +294,7 @@ namespace WeekViewJava
 			int min = (int) WeekViewClasses.Field (view, "MinTime");
 			var hours = Enumerable.Range (min, Math.Max (0, (int) WeekViewClasses.Field (view, "MaxTime") - min));
 			if (WeekViewClasses.Field (view, "AutoLimitTime") is true)
-				hours = Enumerable.Range (0, 24).Where (h => events.Any (e => {
-					var start = Time ((JavaObject) WeekViewClasses.Field (e, "startTime"));
-					var end = Time ((JavaObject) WeekViewClasses.Field (e, "endTime"));
-					return start.Hour <= h && start.Date.AddHours (h) < end;
-				}));
+				hours = Enumerable.Range (0, 24).Where (h => events.Any (e => Start (e).Hour <= h && Start (e).Date.AddHours (h) < End (e)));
 			foreach (var h in hours)
 				lines.Add ("hour " + (interpreter == null ? h.ToString ("00") + ":00"
 					: ((JavaString) JavaVM.Call (interpreter, "interpretTime", "(I)Ljava/lang/String;", h))?.Value));
