@@ -237,7 +237,7 @@ namespace WeekViewJava
 			}
 			var e = EventAt (t);
 			if (e != null) {
-				if ((JavaObject) JavaVM.Call (view, "getEventClickListener", "()Lcom/taltetix/weekview/WeekView$EventClickListener;") is JavaObject click)
+				if (Listener ("EventClickListener") is JavaObject click)
 					JavaVM.Call (click, "onEventClick", "(" + Event + "Landroid/graphics/RectF;)V", e, RectOf (e));
 				return;
 			}
